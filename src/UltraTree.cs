@@ -26,9 +26,70 @@ namespace Infragistics.Win.UltraWinTree
     public partial class UltraTree : UltraControlBase, Infragistics.Shared.IUltraLicensedComponent, ISelectionManager, ISupportInitialize, 
 									IScrollableControl, ISilentTextBoxOwner, IImageListProvider, Infragistics.Win.UltraWinTree.Design.ITreeDesignInfo
     {
+		#region Event keys
+
+		private static readonly object EVENT_AFTERACTIVATE = new object( );
+		private static readonly object EVENT_AFTERCHECK = new object( );
+		private static readonly object EVENT_AFTERCOLLAPSE = new object( );
+		private static readonly object EVENT_AFTERCOPY = new object( );
+		private static readonly object EVENT_AFTERCUT = new object( );
+		private static readonly object EVENT_AFTERDELETE = new object( );
+		private static readonly object EVENT_AFTEREXPAND = new object( );
+		private static readonly object EVENT_AFTERLABELEDIT = new object( );
+		private static readonly object EVENT_AFTERPASTE = new object( );
+		private static readonly object EVENT_AFTERSELECT = new object( );
+		private static readonly object EVENT_BEFOREACTIVATE = new object( );
+		private static readonly object EVENT_BEFORECHECK = new object( );
+		private static readonly object EVENT_BEFORECOLLAPSE = new object( );
+		private static readonly object EVENT_BEFORECOPY = new object( );
+		private static readonly object EVENT_BEFORECUT = new object( );
+		private static readonly object EVENT_BEFOREDELETE = new object( );
+		private static readonly object EVENT_BEFOREEXPAND = new object( );
+		private static readonly object EVENT_BEFORELABELEDIT = new object( );
+		private static readonly object EVENT_BEFOREPASTE = new object( );
+		private static readonly object EVENT_BEFORESELECT = new object( );
+		private static readonly object EVENT_PASTEERROR = new object( );
+		private static readonly object EVENT_SCROLL = new object( );
+		private static readonly object EVENT_SELECTIONDRAGSTART = new object( );
+		private static readonly object EVENT_VALIDATELABELEDIT = new object( );
+		private static readonly object EVENT_AFTERNODELAYOUTITEMRESIZE = new object( );
+		private static readonly object EVENT_AFTERSORTCHANGE = new object( );
+		private static readonly object EVENT_BEFORENODELAYOUTITEMRESIZE = new object( );
+		private static readonly object EVENT_BEFORESORTCHANGE = new object( );
+		private static readonly object EVENT_INITIALIZEDATANODE = new object( );
+		private static readonly object EVENT_BEFORENODESCOLLECTIONPOPULATED = new object( );
+		private static readonly object EVENT_AFTERNODESCOLLECTIONPOPULATED = new object( );
+		private static readonly object EVENT_COLUMNSETGENERATED = new object( );
+		private static readonly object EVENT_BEFOREDATASOURCECHANGED = new object( );
+		private static readonly object EVENT_BEFORECOLUMNMOVED = new object( );
+		private static readonly object EVENT_AFTERCOLUMNMOVED = new object( );
+		private static readonly object EVENT_BEFORENODELAYOUTITEMSPANRESIZE = new object( );
+		private static readonly object EVENT_AFTERNODELAYOUTITEMSPANRESIZE = new object( );
+		private static readonly object EVENT_BEFORECELLACTIVATE = new object( );
+		private static readonly object EVENT_BEFORECELLDEACTIVATE = new object( );
+		private static readonly object EVENT_AFTERCELLACTIVATE = new object( );
+		private static readonly object EVENT_BEFORECELLENTEREDITMODE = new object( );
+		private static readonly object EVENT_AFTERCELLENTEREDITMODE = new object( );
+		private static readonly object EVENT_BEFORECELLEXITEDITMODE = new object( );
+		private static readonly object EVENT_AFTERCELLEXITEDITMODE = new object( );
+		private static readonly object EVENT_CELLVALUECHANGED = new object( );
+		private static readonly object EVENT_DATAERROR = new object( );
+		private static readonly object EVENT_CELLVALIDATIONERROR = new object( );
+
+		#endregion // Event keys
+
 		#region Events
 
 		#region AfterActivate
+
+		/// <summary>
+		/// Occurs after a node is activated.
+		/// </summary>
+		public event AfterNodeChangedEventHandler AfterActivate
+		{
+			add { this.Events.AddHandler( EVENT_AFTERACTIVATE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERACTIVATE, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the AfterActivate event.
@@ -45,6 +106,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterCheck
 
 		/// <summary>
+		/// Occurs after the check state of a node changes.
+		/// </summary>
+		public event AfterNodeChangedEventHandler AfterCheck
+		{
+			add { this.Events.AddHandler( EVENT_AFTERCHECK, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERCHECK, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterCheck event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -57,6 +127,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region AfterCollapse
+
+		/// <summary>
+		/// Occurs after a node is collapsed.
+		/// </summary>
+		public event AfterNodeChangedEventHandler AfterCollapse
+		{
+			add { this.Events.AddHandler( EVENT_AFTERCOLLAPSE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERCOLLAPSE, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the AfterCollapse event.
@@ -73,6 +152,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterCopy
 
 		/// <summary>
+		/// Occurs after nodes are copied.
+		/// </summary>
+		public event AfterCopyEventHandler AfterCopy
+		{
+			add { this.Events.AddHandler( EVENT_AFTERCOPY, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERCOPY, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterCopy event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -85,6 +173,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region AfterCut
+
+		/// <summary>
+		/// Occurs after nodes are cut.
+		/// </summary>
+		public event AfterCutEventHandler AfterCut
+		{
+			add { this.Events.AddHandler( EVENT_AFTERCUT, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERCUT, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the AfterCut event.
@@ -101,6 +198,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterDelete
 
 		/// <summary>
+		/// Occurs after nodes are deleted.
+		/// </summary>
+		public event ChangedEventHandler AfterDelete
+		{
+			add { this.Events.AddHandler( EVENT_AFTERDELETE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERDELETE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterDelete event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -113,6 +219,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region AfterExpand
+
+		/// <summary>
+		/// Occurs after a node is expanded.
+		/// </summary>
+		public event AfterNodeChangedEventHandler AfterExpand
+		{
+			add { this.Events.AddHandler( EVENT_AFTEREXPAND, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTEREXPAND, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the AfterExpand event.
@@ -129,6 +244,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterLabelEdit
 
 		/// <summary>
+		/// Occurs after the label of a node is edited.
+		/// </summary>
+		public event AfterNodeChangedEventHandler AfterLabelEdit
+		{
+			add { this.Events.AddHandler( EVENT_AFTERLABELEDIT, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERLABELEDIT, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterLabelEdit event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -143,6 +267,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterPaste
 
 		/// <summary>
+		/// Occurs after nodes are pasted.
+		/// </summary>
+		public event AfterPasteEventHandler AfterPaste
+		{
+			add { this.Events.AddHandler( EVENT_AFTERPASTE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERPASTE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterPaste event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -155,6 +288,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region AfterSelect
+
+		/// <summary>
+		/// Occurs after the selection changes.
+		/// </summary>
+		public event AfterNodeSelectEventHandler AfterSelect
+		{
+			add { this.Events.AddHandler( EVENT_AFTERSELECT, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERSELECT, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the AfterSelect event.
@@ -187,6 +329,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region BeforeActivate
 
 		/// <summary>
+		/// Occurs before a node is activated.
+		/// </summary>
+		public event BeforeNodeChangedEventHandler BeforeActivate
+		{
+			add { this.Events.AddHandler( EVENT_BEFOREACTIVATE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFOREACTIVATE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the BeforeActivate event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -199,6 +350,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region BeforeCheck
+
+		/// <summary>
+		/// Occurs before the check state of a node changes.
+		/// </summary>
+		public event BeforeCheckEventHandler BeforeCheck
+		{
+			add { this.Events.AddHandler( EVENT_BEFORECHECK, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORECHECK, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeCheck event.
@@ -215,6 +375,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region BeforeCollapse
 
 		/// <summary>
+		/// Occurs before a node is collapsed.
+		/// </summary>
+		public event BeforeNodeChangedEventHandler BeforeCollapse
+		{
+			add { this.Events.AddHandler( EVENT_BEFORECOLLAPSE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORECOLLAPSE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the BeforeCollapse event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -227,6 +396,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region BeforeCopy
+
+		/// <summary>
+		/// Occurs before nodes are copied.
+		/// </summary>
+		public event BeforeCopyEventHandler BeforeCopy
+		{
+			add { this.Events.AddHandler( EVENT_BEFORECOPY, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORECOPY, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeCopy event.
@@ -243,6 +421,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region BeforeCut
 
 		/// <summary>
+		/// Occurs before nodes are cut.
+		/// </summary>
+		public event BeforeCutEventHandler BeforeCut
+		{
+			add { this.Events.AddHandler( EVENT_BEFORECUT, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORECUT, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the BeforeCut event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -255,6 +442,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region BeforeDelete
+
+		/// <summary>
+		/// Occurs before nodes are deleted.
+		/// </summary>
+		public event BeforeNodeDeleteChangedEventHandler BeforeDelete
+		{
+			add { this.Events.AddHandler( EVENT_BEFOREDELETE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFOREDELETE, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeDelete event.
@@ -271,6 +467,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region BeforeExpand
 
 		/// <summary>
+		/// Occurs before a node is expanded.
+		/// </summary>
+		public event BeforeNodeChangedEventHandler BeforeExpand
+		{
+			add { this.Events.AddHandler( EVENT_BEFOREEXPAND, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFOREEXPAND, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the BeforeExpand event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -283,6 +488,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region BeforeLabelEdit
+
+		/// <summary>
+		/// Occurs before the label of a node is edited.
+		/// </summary>
+		public event BeforeNodeChangedEventHandler BeforeLabelEdit
+		{
+			add { this.Events.AddHandler( EVENT_BEFORELABELEDIT, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORELABELEDIT, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeLabelEdit event.
@@ -299,6 +513,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region BeforePaste
 
 		/// <summary>
+		/// Occurs before nodes are pasted.
+		/// </summary>
+		public event BeforePasteEventHandler BeforePaste
+		{
+			add { this.Events.AddHandler( EVENT_BEFOREPASTE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFOREPASTE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the BeforePaste event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -311,6 +534,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region BeforeSelect
+
+		/// <summary>
+		/// Occurs before the selection changes.
+		/// </summary>
+		public event BeforeNodeSelectEventHandler BeforeSelect
+		{
+			add { this.Events.AddHandler( EVENT_BEFORESELECT, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORESELECT, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeSelect event.
@@ -327,6 +559,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region PasteError
 
 		/// <summary>
+		/// Occurs when nodes can't be pasted.
+		/// </summary>
+		public event PasteErrorEventHandler PasteError
+		{
+			add { this.Events.AddHandler( EVENT_PASTEERROR, value ); }
+			remove { this.Events.RemoveHandler( EVENT_PASTEERROR, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the PasteError event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -339,6 +580,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region Scroll
+
+		/// <summary>
+		/// Occurs when the tree scrolls.
+		/// </summary>
+		public event TreeScrollEventHandler Scroll
+		{
+			add { this.Events.AddHandler( EVENT_SCROLL, value ); }
+			remove { this.Events.RemoveHandler( EVENT_SCROLL, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the Scroll event.
@@ -355,6 +605,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region SelectionDragStart
 
 		/// <summary>
+		/// Occurs when the user starts to drag the selection.
+		/// </summary>
+		public event EventHandler SelectionDragStart
+		{
+			add { this.Events.AddHandler( EVENT_SELECTIONDRAGSTART, value ); }
+			remove { this.Events.RemoveHandler( EVENT_SELECTIONDRAGSTART, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the SelectionDragStart event.
 		/// </summary>
 		protected virtual void OnSelectionDragStart( )
@@ -366,6 +625,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region ValidateLabelEdit
+
+		/// <summary>
+		/// Occurs when the edited label of a node is validated.
+		/// </summary>
+		public event ValidateLabelEditEventHandler ValidateLabelEdit
+		{
+			add { this.Events.AddHandler( EVENT_VALIDATELABELEDIT, value ); }
+			remove { this.Events.RemoveHandler( EVENT_VALIDATELABELEDIT, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the ValidateLabelEdit event.
@@ -382,6 +650,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterNodeLayoutItemResize
 
 		/// <summary>
+		/// Occurs after a node layout item is resized.
+		/// </summary>
+		public event AfterNodeLayoutItemResizeEventHandler AfterNodeLayoutItemResize
+		{
+			add { this.Events.AddHandler( EVENT_AFTERNODELAYOUTITEMRESIZE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERNODELAYOUTITEMRESIZE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterNodeLayoutItemResize event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -394,6 +671,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region AfterSortChange
+
+		/// <summary>
+		/// Occurs after the sort of a column changes.
+		/// </summary>
+		public event AfterSortChangeEventHandler AfterSortChange
+		{
+			add { this.Events.AddHandler( EVENT_AFTERSORTCHANGE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERSORTCHANGE, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the AfterSortChange event.
@@ -410,6 +696,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region BeforeNodeLayoutItemResize
 
 		/// <summary>
+		/// Occurs before a node layout item is resized.
+		/// </summary>
+		public event BeforeNodeLayoutItemResizeEventHandler BeforeNodeLayoutItemResize
+		{
+			add { this.Events.AddHandler( EVENT_BEFORENODELAYOUTITEMRESIZE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORENODELAYOUTITEMRESIZE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the BeforeNodeLayoutItemResize event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -422,6 +717,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region BeforeSortChange
+
+		/// <summary>
+		/// Occurs before the sort of a column changes.
+		/// </summary>
+		public event BeforeSortChangeEventHandler BeforeSortChange
+		{
+			add { this.Events.AddHandler( EVENT_BEFORESORTCHANGE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORESORTCHANGE, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeSortChange event.
@@ -438,6 +742,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region InitializeDataNode
 
 		/// <summary>
+		/// Occurs when a data bound node is initialized.
+		/// </summary>
+		public event InitializeDataNodeEventHandler InitializeDataNode
+		{
+			add { this.Events.AddHandler( EVENT_INITIALIZEDATANODE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_INITIALIZEDATANODE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the InitializeDataNode event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -450,6 +763,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 		
 		#region BeforeDataNodesCollectionPopulated
+
+		/// <summary>
+		/// Occurs before a collection of data bound nodes is populated.
+		/// </summary>
+		public event BeforeDataNodesCollectionPopulatedEventHandler BeforeDataNodesCollectionPopulated
+		{
+			add { this.Events.AddHandler( EVENT_BEFORENODESCOLLECTIONPOPULATED, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORENODESCOLLECTIONPOPULATED, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeDataNodesCollectionPopulated event.
@@ -465,6 +787,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterDataNodesCollectionPopulated
 
 		/// <summary>
+		/// Occurs after a collection of data bound nodes is populated.
+		/// </summary>
+		public event AfterDataNodesCollectionPopulatedEventHandler AfterDataNodesCollectionPopulated
+		{
+			add { this.Events.AddHandler( EVENT_AFTERNODESCOLLECTIONPOPULATED, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERNODESCOLLECTIONPOPULATED, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterDataNodesCollectionPopulated event.
 		/// </summary>
 		protected virtual void OnAfterDataNodesCollectionPopulated( AfterDataNodesCollectionPopulatedEventArgs e )
@@ -476,6 +807,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region ColumnSetGenerated
+
+		/// <summary>
+		/// Occurs after a column set is generated.
+		/// </summary>
+		public event ColumnSetGeneratedEventHandler ColumnSetGenerated
+		{
+			add { this.Events.AddHandler( EVENT_COLUMNSETGENERATED, value ); }
+			remove { this.Events.RemoveHandler( EVENT_COLUMNSETGENERATED, value ); }
+		}
 
 		/// <summary>
 		/// Raises the ColumnSetGenerated event.
@@ -492,6 +832,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region BeforeDataSourceChanged
 
 		/// <summary>
+		/// Occurs before the data source changes.
+		/// </summary>
+		public event EventHandler BeforeDataSourceChanged
+		{
+			add { this.Events.AddHandler( EVENT_BEFOREDATASOURCECHANGED, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFOREDATASOURCECHANGED, value ); }
+		}
+
+		/// <summary>
 		/// Called when the data source is about to change.
 		/// </summary>
 		internal void OnBeforeDataSourceChanged( System.EventArgs e )
@@ -503,6 +852,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region BeforeColumnMoved
+
+		/// <summary>
+		/// Occurs before a column is moved.
+		/// </summary>
+		public event BeforeColumnMovedEventHandler BeforeColumnMoved
+		{
+			add { this.Events.AddHandler( EVENT_BEFORECOLUMNMOVED, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORECOLUMNMOVED, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeColumnMoved event.
@@ -519,6 +877,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterColumnMoved
 
 		/// <summary>
+		/// Occurs after a column is moved.
+		/// </summary>
+		public event AfterColumnMovedEventHandler AfterColumnMoved
+		{
+			add { this.Events.AddHandler( EVENT_AFTERCOLUMNMOVED, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERCOLUMNMOVED, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterColumnMoved event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -531,6 +898,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region BeforeNodeLayoutItemSpanResize
+
+		/// <summary>
+		/// Occurs before the span of a node layout item is resized.
+		/// </summary>
+		public event BeforeNodeLayoutItemSpanResizeEventHandler BeforeNodeLayoutItemSpanResize
+		{
+			add { this.Events.AddHandler( EVENT_BEFORENODELAYOUTITEMSPANRESIZE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORENODELAYOUTITEMSPANRESIZE, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeNodeLayoutItemSpanResize event.
@@ -547,6 +923,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterNodeLayoutItemSpanResize
 
 		/// <summary>
+		/// Occurs after the span of a node layout item is resized.
+		/// </summary>
+		public event AfterNodeLayoutItemSpanResizeEventHandler AfterNodeLayoutItemSpanResize
+		{
+			add { this.Events.AddHandler( EVENT_AFTERNODELAYOUTITEMSPANRESIZE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERNODELAYOUTITEMSPANRESIZE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterNodeLayoutItemSpanResize event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -559,6 +944,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion
 
 		#region BeforeCellActivate
+
+		/// <summary>
+		/// Occurs before a cell is activated.
+		/// </summary>
+		public event BeforeCellActivateEventHandler BeforeCellActivate
+		{
+			add { this.Events.AddHandler( EVENT_BEFORECELLACTIVATE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORECELLACTIVATE, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeCellActivate event.
@@ -576,6 +970,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region BeforeCellDeactivate
 
 		/// <summary>
+		/// Occurs before the active cell is deactivated.
+		/// </summary>
+		public event BeforeCellDeactivateEventHandler BeforeCellDeactivate
+		{
+			add { this.Events.AddHandler( EVENT_BEFORECELLDEACTIVATE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORECELLDEACTIVATE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the BeforeCellDeactivate event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -591,6 +994,15 @@ namespace Infragistics.Win.UltraWinTree
 		#region AfterCellActivate
 
 		/// <summary>
+		/// Occurs after a cell is activated.
+		/// </summary>
+		public event EventHandler AfterCellActivate
+		{
+			add { this.Events.AddHandler( EVENT_AFTERCELLACTIVATE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_AFTERCELLACTIVATE, value ); }
+		}
+
+		/// <summary>
 		/// Internal overridable method for raising the AfterCellActivate event.
 		/// </summary>
 		/// <param name="e">Event arguments object.</param>
@@ -604,6 +1016,15 @@ namespace Infragistics.Win.UltraWinTree
 		#endregion // AfterCellActivate	
 
 		#region BeforeCellEnterEditMode
+
+		/// <summary>
+		/// Occurs before the active cell enters edit mode.
+		/// </summary>
+		public event BeforeCellEnterEditModeEventHandler BeforeCellEnterEditMode
+		{
+			add { this.Events.AddHandler( EVENT_BEFORECELLENTEREDITMODE, value ); }
+			remove { this.Events.RemoveHandler( EVENT_BEFORECELLENTEREDITMODE, value ); }
+		}
 
 		/// <summary>
 		/// Internal overridable method for raising the BeforeCellEnterEditMode event.
