@@ -458,7 +458,7 @@ namespace Infragistics.Win.UltraWinTree
 		/// <param name="e">Event arguments object.</param>
 		protected virtual void OnBeforeDelete( BeforeNodesDeletedEventArgs e )
 		{
-			Infragistics.Win.UltraWinTree.BeforeNodeDeleteChangedEventHandler eh = (BeforeNodeDeleteChangedEventHandler)Events[UltraTree.EVENT_BEFOREDELETE];
+			BeforeNodeDeleteChangedEventHandler eh = (BeforeNodeDeleteChangedEventHandler)Events[UltraTree.EVENT_BEFOREDELETE];
 			if ( eh != null )
 				eh( this, e );
 		}
@@ -1325,7 +1325,7 @@ namespace Infragistics.Win.UltraWinTree
 				{
 					this.OnSortCriteriaChanged( );
 				}
-				else if ( PropertyIds.ShowBandNodes == (PropertyIds)propChangeInfo.PropId )
+				else if ( PropertyIds.ShowBandNodes == propId )
 				{
 					this.Nodes.RefreshShowBandNode( );
 				}
