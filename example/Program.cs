@@ -1,4 +1,4 @@
-// Puts an UltraTree in a Form, drives each of its jobs once and prints each result; it closes itself when done.
+// Puts an UltraTree in a Form, uses each of its behaviours once and prints each result; it closes itself when done.
 
 using System;
 using System.Drawing;
